@@ -9,17 +9,14 @@ namespace PltProxy
     {
         internal const string CompanyName = "Brimeto Inc.";
         /// <summary>
-        /// The empty pieces add nothing, so the value equals AssemblyDescription.
+        /// The value equals AssemblyDescription.
         /// </summary>
-        internal const string ProductName = "" +
-        "Brimeto Precision SDK" +
-        "";
+        internal const string ProductName = "Brimeto Precision SDK";
         internal const string CopyrightNotice = "Copyright (c) 2024, Brimeto Inc.";
         /// <summary>
-        /// Concatenation of constants folds at compile time, giving "2025.1.28484.68", which must
-        /// match AssemblyVersion.
+        /// This must match AssemblyVersion.
         /// </summary>
-        internal const string ProductVersion = "2025.1.28484" + "." + "68";
-        internal const string FileVersion = "2025.1.28484" + "." + "68";
+        internal const string ProductVersion = "2025.1.28484.68";
+        internal const string FileVersion = "2025.1.28484.68";
     }
 }
