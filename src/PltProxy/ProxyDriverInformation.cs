@@ -23,7 +23,7 @@ namespace PltProxy
         {
             get
             {
-                return "Copyright (c) 2024, Brimeto Inc.";
+                return AssemblyMetadata.CopyrightNotice;
             }
         }
         /// <summary>
